@@ -24,9 +24,9 @@ namespace Dravario.Proto.DAQ.LINTagV1 {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 2 is this message's position among the message types in the file descriptor. If
+      // Index 0 is this message's position among the message types in the file descriptor. If
       // messages are reordered in the schema, this index must change with them.
-      get { return global::Dravario.Proto.DAQ.LINTagV1.LintagV1Reflection.Descriptor.MessageTypes[2]; }
+      get { return global::Dravario.Proto.DAQ.LINTagV1.LintagV1Reflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
