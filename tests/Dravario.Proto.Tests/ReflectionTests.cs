@@ -1,0 +1,28 @@
+using Dravario.Proto.Base;
+using Dravario.Proto.DAQ.LINCamV4;
+using Dravario.Proto.DAQ.LINTagV1;
+using Google.Protobuf.Reflection;
+using Xunit;
+
+namespace Dravario.Proto.Tests {
+
+  public class ReflectionTests {
+
+    [Fact]
+    public void HeldDescriptorsLoadAndBindTheirClasses() {
+      var files = new[] {
+        (LincamV4Reflection.Descriptor, typeof(LincamV4Reflection)),
+        (LincamV4RemoteReflection.Descriptor, typeof(LincamV4RemoteReflection)),
+        (LintagV1RemoteReflection.Descriptor, typeof(LintagV1RemoteReflection)),
+        (LintagV1Reflection.Descriptor, typeof(LintagV1Reflection)),
+      };
+      foreach (var (file, holder) in files) {
+        Assert.NotEmpty(file.MessageTypes);
+        foreach (MessageDescriptor message in file.MessageTypes) {
+          Assert.Equal(holder.Namespace + "." + message.Name, message.ClrType.FullName);
+        }
+      }
+      Assert.Same(BaseReflection.Descriptor, Assert.Single(LincamV4Reflection.Descriptor.Dependencies));
+    }
+  }
+}
