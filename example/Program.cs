@@ -1,3 +1,4 @@
+using System;
 using Dravario.Proto.Base;
 using Dravario.Proto.Log;
 using Google.Protobuf;
