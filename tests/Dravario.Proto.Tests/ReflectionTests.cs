@@ -24,5 +24,24 @@ namespace Dravario.Proto.Tests {
       }
       Assert.Same(BaseReflection.Descriptor, Assert.Single(LincamV4Reflection.Descriptor.Dependencies));
     }
+
+    [Fact]
+    public void ServicesNameTheirMessageClasses() {
+      var lincam = Assert.Single(LincamV4RemoteReflection.Descriptor.Services);
+      Assert.Equal("LINCamRemote", lincam.Name);
+      AssertMethod(lincam, "Sync", typeof(LINCamRemoteSettings), typeof(LINCamRemoteSettings));
+      AssertMethod(lincam, "GetHistograms", typeof(HistorgamsRequest), typeof(HistorgamsResponse));
+      var lintag = Assert.Single(LintagV1RemoteReflection.Descriptor.Services);
+      Assert.Equal("LINTagRemote", lintag.Name);
+      AssertMethod(lintag, "Sync", typeof(LINTagRemoteSettings), typeof(LINTagRemoteSettings));
+      AssertMethod(lintag, "GetHistogram", typeof(LINTagHistogramRequest), typeof(LINTagHistogramResponse));
+      AssertMethod(lintag, "GetCounts", typeof(LINTagCountsRequest), typeof(LINTagCountsResponse));
+    }
+
+    private static void AssertMethod(ServiceDescriptor service, string name, System.Type input, System.Type output) {
+      var method = service.FindMethodByName(name);
+      Assert.Equal(input, method.InputType.ClrType);
+      Assert.Equal(output, method.OutputType.ClrType);
+    }
   }
 }
