@@ -273,9 +273,8 @@ namespace Dravario.Proto.DAQ.LINTagV1 {
       if (UpId.Length != 0) hash ^= UpId.GetHashCode();
       if (Uptime != 0) hash ^= Uptime.GetHashCode();
       if (fpgaBuildTime_ != null) hash ^= FpgaBuildTime.GetHashCode();
-      // The explicit zero check means -0.0 is hashed, because -0.0 != 0D is false... in fact -0.0
-      // == 0D, so it is skipped here, yet it is still written by InternalWriteTo? No: that check
-      // uses the same != 0D test, so -0.0 is treated as unset both here and when serializing.
+      // -0.0 == 0D, so the zero check skips -0.0 here, and InternalWriteTo, which makes the same
+      // test, does not write it either: -0.0 is treated as unset both here and when serializing.
       if (FpgaTemperature != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(FpgaTemperature);
       hash ^= Cps.GetHashCode();
       if (log_ != null) hash ^= Log.GetHashCode();
